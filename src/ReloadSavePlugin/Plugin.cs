@@ -12,11 +12,11 @@ namespace ReloadSave
         public const string PLUGIN_VERSION = "1.1.0";
     }
 
-    [BepInPlugin("com.draritro.peglin.reloadsave", "Reload save", "1.0.0")]
+    [BepInPlugin(PluginInfo.PLUGIN_GUID, "Reload save", "1.0.0")]
     [BepInProcess("Peglin.exe")]
     public class Plugin : BaseUnityPlugin
     {
-        private readonly Harmony harmony = new Harmony("com.draritro.peglin.reloadsave");
+        private readonly Harmony harmony = new Harmony(PluginInfo.PLUGIN_GUID);
 
         private void Awake()
         {
